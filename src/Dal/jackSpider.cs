@@ -112,7 +112,7 @@ namespace 飞翔采集.Dal
                                 // A page whose cut content matches the previous one ends the loop,
                                 // which catches sites that return the last page for any higher
                                 // number.
-                                if (preContent.ToLower() != fencontent)
+                                if (preContent != fencontent)
                                 {
                                     preContent = fencontent;
                                     // The common leading text shared with the first page's content

@@ -399,8 +399,8 @@ namespace 飞翔采集.userControls
                 // Starts from the stored record and appends a suffix to the name; unlike the edit
                 // action, the name field is left editable.
                 model = dal.getModel(model.TaskName);
-                model.TaskName = model.TaskName + "-副本";
                 f.Bind(model);
+                f.txtTaskName.Text = model.TaskName + "-副本";
 
                 if (f.ShowDialog() == DialogResult.OK)
                 {
