@@ -1,7 +1,9 @@
 // 像用户一样通过主窗口、任务对话框和文章列表完成各项工作
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Linq;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using 飞翔采集.Model;
@@ -64,13 +66,24 @@ namespace 飞翔采集.Tests
         }
 
         [Fact]
-        public void Start_MainWindowListsStoredTasks()
+        public void Start_ProgramAppliesSavedSkinAndListsStoredTasks()
         {
             new Dal.Task().Create(new Model.Task { TaskName = name, Successed = 2, Total = 5 });
-            using (frmMain main = UI.MainWindow())
+            ApplicationSettingsBase settings = (ApplicationSettingsBase)typeof(frmMain).Assembly.GetType("飞翔采集.Properties.Settings").GetProperty("Default").GetValue(null);
+            settings["SkinName"] = "Blue";
+            settings.Save();
+            settings.Reload();
+            string shown = null;
+            UI.WhenShown<frmMain>(main =>
             {
-                Assert.Contains(main.jackTaskGrid1.listBoxTask.Items.Cast<object>(), i => i.ToString() == name + "(2/5)");
-            }
+                shown = string.Join("|", DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName, DevExpress.XtraEditors.Controls.Localizer.Active is DevExpressXtraEditorsLocalizationCHS,
+                    Application.OpenForms.OfType<FrmSplash>().Any(), main.jackTaskGrid1.listBoxTask.Items.Cast<object>().Any(i => i.ToString() == name + "(2/5)"));
+                main.Close();
+            });
+            typeof(frmMain).Assembly.EntryPoint.Invoke(null, null);
+            settings["SkinName"] = null;
+            settings.Save();
+            Assert.Equal("Blue|True|False|True", shown);
         }
 
         [Fact]

@@ -22,18 +22,7 @@ namespace DevExpress.XtraBars
 
     public class BarItem : Component
     {
-        private string caption = "";
-        internal readonly List<ToolStripItem> Views = new List<ToolStripItem>();
-
-        public string Caption
-        {
-            get { return caption; }
-            set
-            {
-                caption = value ?? "";
-                Views.ForEach(v => v.Text = caption);
-            }
-        }
+        public string Caption { get; set; } = "";
 
         public int Id { get; set; }
 
@@ -51,10 +40,8 @@ namespace DevExpress.XtraBars
 
         internal ToolStripItem CreateView(bool inMenu)
         {
-            ToolStripItem view = inMenu ? new ToolStripMenuItem(Caption) : this is BarStaticItem ? new ToolStripLabel(Caption) : (ToolStripItem)new ToolStripButton(Caption);
+            ToolStripItem view = inMenu ? new ToolStripMenuItem(Caption) : (ToolStripItem)new ToolStripButton(Caption);
             view.Click += (s, e) => PerformClick();
-            view.Disposed += (s, e) => Views.Remove(view);
-            Views.Add(view);
             return view;
         }
     }
@@ -165,10 +152,6 @@ namespace DevExpress.XtraBars
                     continue;
                 }
                 var strip = new ToolStrip { Text = bar.Text ?? bar.BarName, GripStyle = ToolStripGripStyle.Hidden };
-                if (side == DockStyle.Left || side == DockStyle.Right)
-                {
-                    strip.LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow;
-                }
                 foreach (LinkPersistInfo link in bar.LinksPersistInfo)
                 {
                     link.Item.Manager = link.Item.Manager ?? this;
@@ -179,15 +162,6 @@ namespace DevExpress.XtraBars
                 if (host != null)
                 {
                     strip.Dock = DockStyle.Fill;
-                    Size size = strip.PreferredSize;
-                    if (side == DockStyle.Top || side == DockStyle.Bottom)
-                    {
-                        host.Height = Math.Max(host.Height, size.Height);
-                    }
-                    else
-                    {
-                        host.Width = Math.Max(host.Width, size.Width);
-                    }
                     host.Controls.Add(strip);
                 }
                 else if (Form != null)

@@ -66,19 +66,16 @@ namespace DevExpress.XtraGrid
             {
                 return;
             }
-            IEnumerable<GridColumn> wanted = (mainView as GridView)?.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex);
-            List<string> fields = wanted != null && wanted.Any() ? wanted.Select(c => c.FieldName).ToList() : props.Cast<PropertyDescriptor>().Select(p => p.Name).ToList();
-            foreach (string field in fields)
+            foreach (GridColumn gc in ((GridView)mainView).Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
             {
-                GridColumn gc = wanted?.FirstOrDefault(c => c.FieldName == field);
-                PropertyDescriptor pd = props.Find(field ?? "", true);
+                PropertyDescriptor pd = props.Find(gc.FieldName, true);
                 Columns.Add(new DataGridViewTextBoxColumn
                 {
-                    Name = gc?.Name ?? field,
-                    DataPropertyName = field,
-                    HeaderText = gc?.Caption ?? field,
-                    ValueType = pd?.PropertyType,
-                    ReadOnly = pd == null || pd.IsReadOnly
+                    Name = gc.Name,
+                    DataPropertyName = gc.FieldName,
+                    HeaderText = gc.Caption,
+                    ValueType = pd.PropertyType,
+                    ReadOnly = pd.IsReadOnly
                 });
             }
             AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
