@@ -171,6 +171,16 @@ namespace DevExpress.XtraEditors
             base.Refresh();
         }
 
+        /// <summary>Raises MouseClick for the right button too, as the real control does (Mono's ListBox does not).</summary>
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            if (e.Button == MouseButtons.Right)
+            {
+                OnMouseClick(e);
+            }
+        }
+
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             if (!refreshing)
