@@ -50,12 +50,6 @@ namespace DevExpress.XtraEditors
         }
 
         public RepositoryItemTextEdit Properties { get; }
-
-        public object EditValue
-        {
-            get { return Text; }
-            set { Text = value?.ToString() ?? ""; }
-        }
     }
 
     public class MemoEdit : TextEdit
