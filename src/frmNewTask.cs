@@ -39,11 +39,6 @@ namespace 飞翔采集
             飞翔采集.Dal.Task task = new 飞翔采集.Dal.Task();
             飞翔采集.Model.Task taskModel = GetCurrentTask();
             
-            //保存发布对应设置
-            jackNewsClass1.TaskName = jackUser1.TaskName = taskModel.TaskName;
-            jackNewsClass1.Save();
-            jackUser1.Save();
-
             // A read-only name means an existing task: Update runs and the dialog stays open.
             // Otherwise the name must not exist yet, and a successful Create closes the dialog
             // with DialogResult.OK.
@@ -64,8 +59,14 @@ namespace 飞翔采集
                 else
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("任务名称已存在！");
+                    return;
                 }
             }
+
+            //保存发布对应设置
+            jackNewsClass1.TaskName = jackUser1.TaskName = taskModel.TaskName;
+            jackNewsClass1.Save();
+            jackUser1.Save();
         }
 
 

@@ -112,6 +112,8 @@ namespace 飞翔采集.Tests
                 main.barNewTask.PerformClick();
                 Assert.Contains("任务名称已存在！", texts);
                 Assert.Single(new Dal.Task().getList(), t => t.TaskName == name);
+                Assert.Contains(Dal.XmlStore.Load<NewsClassMap>("NewsClass"), m => m.TaskName == name && m.PublishClassName == "运动");
+                Assert.Contains(Dal.XmlStore.Load<PublishUser>("PublishUser"), u => u.TaskName == name && u.UserName == "发布者");
             }
         }
 
