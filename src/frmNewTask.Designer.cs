@@ -789,7 +789,7 @@ namespace 飞翔采集
             this.ddl发布网站类型.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.ddl发布网站类型.Properties.Items.AddRange(new object[] {
-            "Discus2.5",
+            "Discuz2.5",
             "Maccms"});
             this.ddl发布网站类型.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.ddl发布网站类型.Size = new System.Drawing.Size(84, 21);

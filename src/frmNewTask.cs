@@ -270,7 +270,9 @@ namespace 飞翔采集
                 f.txtAuthor.Text = model.Author;
                 f.btnNext.Visible = true;
 
-                if (f.ShowDialog() == DialogResult.OK)
+                DialogResult result = f.ShowDialog();
+                f.Dispose();
+                if (result == DialogResult.OK)
                 {
                     return;
                 }

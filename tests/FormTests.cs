@@ -102,8 +102,10 @@ namespace 飞翔采集.Tests
                 Assert.Contains(main.jackTaskGrid1.listBoxTask.Items.Cast<Model.Task>(), t => t.TaskName == name);
 
                 List<string> texts = new List<string>();
+                bool siteTypeListed = false;
                 UI.WhenShown<frmNewTask>(f =>
                 {
+                    siteTypeListed = f.ddl发布网站类型.Properties.Items.Contains(f.ddl发布网站类型.EditValue);
                     f.txtTaskName.Text = name;
                     UI.Answer("确定", texts);
                     f.btnSave.PerformClick();
@@ -111,6 +113,7 @@ namespace 飞翔采集.Tests
                 });
                 main.barNewTask.PerformClick();
                 Assert.Contains("任务名称已存在！", texts);
+                Assert.True(siteTypeListed);
                 Assert.Single(new Dal.Task().getList(), t => t.TaskName == name);
                 Assert.Contains(Dal.XmlStore.Load<NewsClassMap>("NewsClass"), m => m.TaskName == name && m.PublishClassName == "运动");
                 Assert.Contains(Dal.XmlStore.Load<PublishUser>("PublishUser"), u => u.TaskName == name && u.UserName == "发布者");
@@ -239,6 +242,7 @@ namespace 飞翔采集.Tests
             };
             new Dal.Task().Create(task);
             new Dal.Task().Create(new Model.Task { TaskName = name + "长", TaskUrl = server.Root + "none/{*}.html", TaskEncoding = "gb2312", TaskEnd = 1000, WaitSecond = 1 });
+            new Dal.Task().Create(new Model.Task { TaskName = name + "登录", TaskUrl = task.TaskUrl, TaskEncoding = "gb2312", TaskEnd = 1, Task_IsLogin = true, Task_LoginUrl = server.Root + "nologin" });
             using (frmMain main = UI.MainWindow())
             {
                 var list = main.jackTaskGrid1.listBoxTask;
@@ -256,6 +260,13 @@ namespace 飞翔采集.Tests
                 UI.WaitFor(() => false, 2);
                 Assert.True(total <= 3);
                 Assert.Equal(total, new Dal.Task().getModel(name + "长").Total);
+
+                // 登录失败使采集中止，并告诉用户
+                UI.Select(main, name + "登录");
+                List<string> texts = new List<string>();
+                UI.Answer("确定", texts);
+                main.barStart.PerformClick();
+                Assert.True(UI.WaitFor(() => texts.Any(t => t.StartsWith("采集失败："))));
             }
         }
 

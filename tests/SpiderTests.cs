@@ -38,12 +38,13 @@ namespace 飞翔采集.Tests
         [Fact]
         public void GetArticle_CutsFieldsStripsTagsAndAppliesRules()
         {
-            server.Pages["/a/1.html"] = "<html><body><h1> <b>第一篇</b> 标题 </h1><span class=c><i> 新 闻 </i></span>"
-                + "<span class=a>\r\n 张三 \r\n</span><div id=c>第一页内容</div></body></html>";
-            server.Pages["/a/1_2.html"] = "<body><div id=c>Second Page</div></body>";
+            // 网址区分大小写；后续页与第一页开头相同的部分只从开头去掉
+            server.Pages["/A/1.HTML"] = "<html><body><h1> <b>第一篇</b> 标题 </h1><span class=c><i> 新 闻 </i></span>"
+                + "<span class=a>\r\n 张三 \r\n</span><div id=c><p>第一页内容</p></div></body></html>";
+            server.Pages["/A/1_2.HTML"] = "<body><div id=c><p>Second Page</p><p>end</p></div></body>";
             // 网站对更大的页码返回最后一页：与上一页相同时分页结束
-            server.Pages["/a/1_3.html"] = server.Pages["/a/1_2.html"];
-            spider.Task.PageSetting = "_{*}.html";
+            server.Pages["/A/1_3.HTML"] = server.Pages["/A/1_2.HTML"];
+            spider.Task.PageSetting = "_{*}.HTML";
             spider.Task.ContentReplacedList = new List<jackReplaceChar>
             {
                 new jackReplaceChar { jackPreChar = "second", jackReplacedChar = "2nd" },
@@ -52,14 +53,14 @@ namespace 飞翔采集.Tests
             spider.Task.ContentTopAddMessage = "[顶]";
             spider.Task.ContentDownAddMessage = "[底]";
 
-            jackSpiderNews news = spider.GetArticle(server.Root + "a/1.html");
+            jackSpiderNews news = spider.GetArticle(server.Root + "A/1.HTML");
 
             Assert.Equal("第一篇 标题", news.Title);
             Assert.Equal("新闻", news.ClassName);
             Assert.Equal("张三", news.Author);
-            Assert.Equal("[顶]第一页内容</br></br>P2[底]", news.Content);
+            Assert.Equal("[顶]<p>第一页内容</p></br></br>P2</p><p>end</p>[底]", news.Content);
             Assert.Equal(spider.Task.TaskName, news.TaskName);
-            Assert.DoesNotContain(server.Requests, r => r.StartsWith("/a/1_4.html"));
+            Assert.DoesNotContain(server.Requests, r => r.StartsWith("/A/1_4.HTML"));
         }
 
         [Fact]
@@ -117,7 +118,7 @@ namespace 飞翔采集.Tests
         public void ImageChecks_FindMissingImages()
         {
             string page = server.Root + "a/1.html";
-            jackSpiderNews good = new jackSpiderNews { Url = page, Content = "<p><img src=\"/img/ok.png\" /></p>" };
+            jackSpiderNews good = new jackSpiderNews { Url = page, Content = "<p><img src=\"/img/ok.png\" /><img src='/img/ok.png'><img src=\"/img/ok.png\"/></p>" };
             jackSpiderNews bad = new jackSpiderNews { Url = page, Content = "<img src=\"/img/ok.png\" /> <img src=\"missing.png\" />" };
             Assert.True(spider.CheckRemoteImageUrlExists(good));
             Assert.False(spider.CheckRemoteImageUrlExists(bad));

@@ -16,7 +16,7 @@ using Xunit;
 namespace 飞翔采集.Tests
 {
     /// <summary>
-    /// 本机 127.0.0.1 上的网页服务：Pages 中的路径返回 gb2312 网页，.png 路径返回图片，
+    /// 本机 127.0.0.1 上的网页服务：Pages 中的路径返回 gb2312 网页，/img/ 下的 .png 路径返回图片，
     /// /login 设置 Cookie，其余 404；记录每个请求的路径和 Cookie
     /// </summary>
     public sealed class PageServer : IDisposable
@@ -52,7 +52,7 @@ namespace 飞翔采集.Tests
                     context.Response.AppendHeader("Set-Cookie", "sid=abc; path=/");
                     body = Encoding.ASCII.GetBytes("welcome");
                 }
-                else if (path.StartsWith("/img/"))
+                else if (path.StartsWith("/img/") && path.EndsWith(".png"))
                 {
                     context.Response.ContentType = "image/png";
                     body = new byte[] { 137, 80, 78, 71 };

@@ -100,7 +100,7 @@ namespace 飞翔采集.Dal
                         {
                             page++;
                             string Extension = Path.GetExtension(Url);
-                            string PageUrl = Url.ToLower().Replace(Extension, Task.PageSetting.ToLower());
+                            string PageUrl = Url.Replace(Extension, Task.PageSetting);
                             PageUrl = PageUrl.Replace("{*}", page.ToString());
                             try
                             {
@@ -116,11 +116,11 @@ namespace 飞翔采集.Dal
                                 {
                                     preContent = fencontent;
                                     // The common leading text shared with the first page's content
-                                    // is removed from this page, so repeated headers are not
-                                    // appended again; the length check matters because
-                                    // String.Replace throws on an empty search string.
+                                    // is cut from the start of this page only, so repeated headers
+                                    // are not appended again and the same text later in the page
+                                    // stays.
                                     string samechar = 获取连续相同数据(jackSpiderNews.Content, preContent);
-                                    nextcontent += "</br>" + (samechar.Length > 0 ? preContent.Replace(samechar, "") : preContent);
+                                    nextcontent += "</br>" + (samechar.Length > 0 ? preContent.Substring(samechar.Length) : preContent);
                                 }
                                 else
                                 {
@@ -404,9 +404,9 @@ namespace 飞翔采集.Dal
         public bool CheckRemoteImageUrlExists(飞翔采集.Model.jackSpiderNews model)
         {
 
-            // The url group takes the src value up to the next whitespace, so a double-quoted
-            // value still carries its quotes, which the Trim below removes.
-            string pattern = "<img\\s+[^>]*\\s*src\\s*=\\s*([']?)(?<url>\\S+)'?[^>]*>";
+            // The url group takes the src value up to the next whitespace, quote or tag end, so
+            // single or double quotes around it are left out.
+            string pattern = "<img\\s+[^>]*\\s*src\\s*=\\s*(['\"]?)(?<url>[^\\s'\">]+)'?[^>]*>";
             string content = model.Content;
             bool result = true;
             Regex reg = new Regex(pattern, RegexOptions.IgnoreCase);
@@ -438,7 +438,7 @@ namespace 飞翔采集.Dal
         public bool RemoteFileExists(飞翔采集.Model.SpiderNews model)
         {
             bool result = true;
-            string pattern = "<img\\s+[^>]*\\s*src\\s*=\\s*([']?)(?<url>\\S+)'?[^>]*>";
+            string pattern = "<img\\s+[^>]*\\s*src\\s*=\\s*(['\"]?)(?<url>[^\\s'\">]+)'?[^>]*>";
             string content = model.Content;
 
             Regex reg = new Regex(pattern, RegexOptions.IgnoreCase);

@@ -229,6 +229,11 @@ namespace 飞翔采集.userControls
                 w.Dispose();
                 threadPool.Remove(w);
             }
+            // An error thrown while logging in, fetching or saving ends the job, so it is shown.
+            if (e.Error != null)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show("采集失败：" + e.Error.Message, "警告");
+            }
         }
 
         /// <summary>
@@ -303,9 +308,9 @@ namespace 飞翔采集.userControls
                     total += 1;//采集总数量
                     jack.Task.Successed = successed;
                     jack.Task.Total = total;
-                    // Saves the last processed index, so a later run's loop begins from this saved
-                    // value.
-                    jack.Task.TaskStart = i;//记录步径
+                    // Saves the index after the processed one, so a later run's loop begins with the
+                    // next page.
+                    jack.Task.TaskStart = i + 1;//记录步径
 
                     // Persisted after every page so progress survives a stop; SetMessage then
                     // reads this saved record back.
