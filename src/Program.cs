@@ -4,7 +4,6 @@
  */
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
-using DevExpress.XtraEditors;
 using 飞翔采集.Properties;
 
 using System;

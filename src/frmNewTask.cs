@@ -8,7 +8,6 @@
  */
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Text;
 using System.Windows.Forms;
 
@@ -17,7 +16,6 @@ using 飞翔采集.Dal;
 using 飞翔采集.Model;
 using 飞翔采集.userControls;
 using DevExpress.XtraEditors;
-using DevExpress.XtraBars;
 using DevExpress.LookAndFeel;
 
 

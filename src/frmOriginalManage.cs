@@ -5,7 +5,6 @@
 using 飞翔采集.Dal;
 
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 namespace 飞翔采集

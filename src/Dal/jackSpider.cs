@@ -13,10 +13,8 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Net;
 using 飞翔采集.Model;
-using System.Web;
 using System.Threading;
 using System.IO;
-using System.Data.SqlClient;
 namespace 飞翔采集.Dal
 {
     public class jackSpider

@@ -12,7 +12,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using System.Runtime.CompilerServices;
 
 namespace 飞翔采集.userControls
 {
