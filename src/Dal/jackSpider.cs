@@ -27,11 +27,11 @@ namespace 飞翔采集.Dal
         /// <summary>
         /// 采集任务对象
         /// </summary>
-        private 飞翔采集.Model.Task _task = new 飞翔采集.Model.Task();
+        private Model.Task _task = new Model.Task();
         /// <summary>
         /// 任务采集对象
         /// </summary>
-        public 飞翔采集.Model.Task Task
+        public Model.Task Task
         {
             get { return _task; }
             set { _task = value; }
@@ -40,9 +40,9 @@ namespace 飞翔采集.Dal
         /// Always returns a record with Url and TaskName set, even when the download or parsing
         /// fails; the other fields stay unset in that case.
         /// </summary>
-        public 飞翔采集.Model.jackSpiderNews GetArticle(string Url)
+        public Model.jackSpiderNews GetArticle(string Url)
         {
-            飞翔采集.Model.jackSpiderNews jackSpiderNews = new 飞翔采集.Model.jackSpiderNews();
+            Model.jackSpiderNews jackSpiderNews = new Model.jackSpiderNews();
             jackSpiderNews.Url = Url;
             jackSpiderNews.TaskName = Task.TaskName;
             try
@@ -74,8 +74,8 @@ namespace 飞翔采集.Dal
 
                     // Strips every tag from the title, keeping only the text between tags, e.g.
                     // "<b>News</b>" becomes "News".
-                    jackSpiderNews.Title = System.Text.RegularExpressions.Regex.Replace(jackSpiderNews.Title, "<(.[^>]*)>", "", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
-                    jackSpiderNews.Author = System.Text.RegularExpressions.Regex.Replace(jackSpiderNews.Author, "<(.[^>]*)>", "", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                    jackSpiderNews.Title = Regex.Replace(jackSpiderNews.Title, "<(.[^>]*)>", "", RegexOptions.IgnoreCase);
+                    jackSpiderNews.Author = Regex.Replace(jackSpiderNews.Author, "<(.[^>]*)>", "", RegexOptions.IgnoreCase);
                     jackSpiderNews.Author = Trim(jackSpiderNews.Author);
                     jackSpiderNews.ClassName = Trim(jackSpiderNews.ClassName);
                     // The content keeps its markup here; tag filtering is only applied to the
@@ -147,13 +147,13 @@ namespace 飞翔采集.Dal
                     jackSpiderNews.TaskName = Task.TaskName;
                     jackSpiderNews.ClassName = filterAllHtml(jackSpiderNews.ClassName);
                     // Only single quotes at the very start and end of the content are removed.
-                    jackSpiderNews.Content = jackSpiderNews.Content.Trim(new char[] { '\'' });
-                    foreach (飞翔采集.Model.jackReplaceChar jr in Task.ContentReplacedList)
+                    jackSpiderNews.Content = jackSpiderNews.Content.Trim('\'');
+                    foreach (Model.jackReplaceChar jr in Task.ContentReplacedList)
                     {
                         // Each replacement rule is a regular expression, applied
                         // case-insensitively in list order, so a later rule sees the output of
                         // earlier ones.
-                        jackSpiderNews.Content = System.Text.RegularExpressions.Regex.Replace(jackSpiderNews.Content, jr.jackPreChar, jr.jackReplacedChar, System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                        jackSpiderNews.Content = Regex.Replace(jackSpiderNews.Content, jr.jackPreChar, jr.jackReplacedChar, RegexOptions.IgnoreCase);
                     }
 
                     // The default class name is applied after filtering, so a class made only of
@@ -194,9 +194,7 @@ namespace 飞翔采集.Dal
             int hCharCount = Html.Split('\n').Length;
             for (int i = 0; i < hCharCount; i++)
             {
-                string temp = Html.Trim('\r');
-                string temp1 = temp.Trim('\n');
-                Html = temp1.Trim('\r').Trim();
+                Html = Html.Trim('\r').Trim('\n').Trim('\r').Trim();
             }
             return Html;
         }
@@ -239,7 +237,7 @@ namespace 飞翔采集.Dal
             // e.g. "abc<p>x" and "abc<b>y" share "abc<" and the method returns "abc".
             if (temp.Length > 0 && temp.Substring(temp.Length - 1, 1) == "<")
             {
-                return temp.Substring(0, temp.Length - 1); ;
+                return temp.Substring(0, temp.Length - 1);
             }
             return temp;
         }
@@ -276,12 +274,12 @@ namespace 飞翔采集.Dal
         /// <param name="Html"></param>
         /// <param name="list"></param>
         /// <returns></returns>
-        private string CutHtml(string Html, List<飞翔采集.Model.jackCutChar> list)
+        private string CutHtml(string Html, List<Model.jackCutChar> list)
         {
             if (list != null)
             {
 
-                foreach (飞翔采集.Model.jackCutChar jc in list)
+                foreach (Model.jackCutChar jc in list)
                 {
                     Html = CutHtml(Html, jc.CutStart, jc.CutEnd);
                 }
@@ -388,8 +386,7 @@ namespace 飞翔采集.Dal
                 wc.Headers.Add("Content-Type", "application/x-www-form-urlencoded");
                 byte[] postdata = Encoding.GetEncoding("gb2312").GetBytes(data);
                 byte[] returndata = wc.UploadData(Task.Task_LoginUrl, "POST", postdata);
-                string retrunstr = Encoding.GetEncoding("gb2312").GetString(returndata);
-                return retrunstr;
+                return Encoding.GetEncoding("gb2312").GetString(returndata);
             }
             return "";
         }
@@ -399,7 +396,7 @@ namespace 飞翔采集.Dal
         /// when there are no images, and false as soon as one download throws, since the exception
         /// leaves the loop.
         /// </summary>
-        public bool CheckRemoteImageUrlExists(飞翔采集.Model.jackSpiderNews model)
+        public bool CheckRemoteImageUrlExists(Model.jackSpiderNews model)
         {
 
             // The url group takes the src value up to the next whitespace, quote or tag end, so
@@ -408,14 +405,14 @@ namespace 飞翔采集.Dal
             string content = model.Content;
             bool result = true;
             Regex reg = new Regex(pattern, RegexOptions.IgnoreCase);
-            using (System.Net.WebClient webclient = new System.Net.WebClient())
+            using (WebClient webclient = new WebClient())
             {
                 try
                 {
 
                     foreach (Match m in reg.Matches(content))
                     {
-                        string filepath = m.Groups["url"].Value.Trim(new char[] { '\"' });
+                        string filepath = m.Groups["url"].Value.Trim('"');
                         Uri newUri = new Uri(new Uri(model.Url), filepath);
                         webclient.DownloadData(newUri); //使用webclient的DownloadData,来尝试请求图片
                     }
@@ -433,17 +430,16 @@ namespace 飞翔采集.Dal
         /// </summary>
         /// <param name="model"></param>
         /// <returns></returns>
-        public bool RemoteFileExists(飞翔采集.Model.SpiderNews model)
+        public bool RemoteFileExists(Model.SpiderNews model)
         {
             bool result = true;
             string pattern = "<img\\s+[^>]*\\s*src\\s*=\\s*(['\"]?)(?<url>[^\\s'\">]+)'?[^>]*>";
             string content = model.Content;
 
             Regex reg = new Regex(pattern, RegexOptions.IgnoreCase);
-            var matchs = reg.Matches(content).Count;
             foreach (Match m in reg.Matches(content))
             {
-                string filepath = m.Groups["url"].Value.Trim(new char[] { '\"' });
+                string filepath = m.Groups["url"].Value.Trim('"');
                 Uri newUri = new Uri(new Uri(model.Url), filepath);
 
                 if (!RemoteFileExists(newUri.ToString()))
@@ -464,10 +460,10 @@ namespace 飞翔采集.Dal
         public bool RemoteFileExists(string fileUrl)
         {
             bool result = false;
-            System.Net.WebResponse response = null;
+            WebResponse response = null;
             try
             {
-                System.Net.WebRequest request = System.Net.WebRequest.Create(fileUrl);
+                WebRequest request = WebRequest.Create(fileUrl);
                 response = request.GetResponse();
                 if (response == null)
                 {
