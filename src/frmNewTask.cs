@@ -40,23 +40,23 @@ namespace 飞翔采集
             // A read-only name means an existing task: Update runs and the dialog stays open.
             // Otherwise the name must not exist yet, and a successful Create closes the dialog
             // with DialogResult.OK.
-            if (txtTaskName.Properties.ReadOnly == true)
+            if (txtTaskName.Properties.ReadOnly)
             {
                 //说明是修改保存
                 task.Update(taskModel);
-                DevExpress.XtraEditors.XtraMessageBox.Show("操作已成功");
+                XtraMessageBox.Show("操作已成功");
             }
             else
             {
-                if (task.Exists(taskModel.TaskName) == false)
+                if (!task.Exists(taskModel.TaskName))
                 {
                     task.Create(taskModel);
-                    this.DialogResult = System.Windows.Forms.DialogResult.OK;
+                    this.DialogResult = DialogResult.OK;
                     this.Close();
                 }
                 else
                 {
-                    DevExpress.XtraEditors.XtraMessageBox.Show("任务名称已存在！");
+                    XtraMessageBox.Show("任务名称已存在！");
                     return;
                 }
             }
@@ -101,9 +101,7 @@ namespace 飞翔采集
 
             taskModel.SubjectContain = GetList(this.memoSubjectContain.Text);
             taskModel.ClassContain = GetList(this.memoClassContain.Text);
-            // GetList trims every line anyway, so this outer Trim leaves the resulting entries the
-            // same.
-            taskModel.ContentContain = GetList( this.memoContentContain.Text.Trim());
+            taskModel.ContentContain = GetList(this.memoContentContain.Text);
 
             taskModel.ContentDownAddMessage = this.txtContentDownAdd.Text;
             taskModel.ContentTopAddMessage = this.txtContentTopAdd.Text;
@@ -116,7 +114,6 @@ namespace 飞翔采集
             jackPublishInfo.isUseFtp = this.chkIsUserFtp.Checked;
             jackPublishInfo.LoginUrl = this.txtLoginUrl.Text;
 
-            jackPublishInfo.isUseFtp = this.chkIsUserFtp.Checked;
             taskModel.WaitSecond = (int)this.spinWaitSecond.Value;
 
             taskModel.JackConfig = jackPublishInfo;//对象赋值到task中
@@ -134,9 +131,9 @@ namespace 飞翔采集
             var array = lines.Split('\n');
             foreach (var item in array)
             {
-                if (item.Trim(new char[] { '\r' }).Trim().Trim(new char[] { '\n' }).Trim(new char[] { '\r' }).Trim() != "")
+                if (item.Trim() != "")
                 {
-                    listStrs.Add(item.Trim(new char[] { '\r' }).Trim().Trim(new char[] { '\n' }).Trim(new char[] { '\r' }).Trim());
+                    listStrs.Add(item.Trim());
                 }
             }
             return listStrs;
@@ -165,7 +162,6 @@ namespace 飞翔采集
 
             this.spinTaskEnd.Value = model.TaskEnd;
             this.spinTaskStart.Value = model.TaskStart;
-            this.txtTaskUrl.Text = model.TaskUrl;
 
             this.chkSameData.Checked = model.downLoadSameData;
             this.jackReplaceGrid1.Bind(model.ContentReplacedList);
@@ -183,8 +179,7 @@ namespace 飞翔采集
 
             this.txtContentTopAdd.Text = model.ContentTopAddMessage;
             this.txtContentDownAdd.Text = model.ContentDownAddMessage;
-            // The spin editor takes a decimal, so the stored int is widened.
-            this.spinWaitSecond.Value = (decimal)model.WaitSecond;
+            this.spinWaitSecond.Value = model.WaitSecond;
            
 
 
@@ -219,13 +214,13 @@ namespace 飞翔采集
             {
                 foreach (var item in list)
                 {
-                    if (item.Trim(new char[] { '\r' }).Trim().Trim(new char[] { '\n' }).Trim(new char[] { '\r' }).Trim() != "")
+                    if (item.Trim() != "")
                     {
-                        stringBuilderList.AppendLine(item.Trim(new char[] { '\r' }).Trim().Trim(new char[] { '\n' }).Trim(new char[] { '\r' }).Trim());
+                        stringBuilderList.AppendLine(item.Trim());
                     }
                 }
             }
-            return stringBuilderList.ToString().Trim(new char[] { '\r' }).Trim().Trim(new char[] { '\n' }).Trim(new char[] { '\r' }).Trim();
+            return stringBuilderList.ToString().Trim();
         }
 
         #region 其他
