@@ -24,8 +24,8 @@ namespace 飞翔采集
             {
                 UserLookAndFeel.Default.SkinName = Settings.Default.SkinName;
             }
-            DevExpress.Skins.SkinManager.EnableFormSkins();
-            DevExpress.LookAndFeel.LookAndFeelHelper.ForceDefaultLookAndFeelChanged();
+            SkinManager.EnableFormSkins();
+            LookAndFeelHelper.ForceDefaultLookAndFeelChanged();
             Splasher.Show(typeof(FrmSplash));
             Application.Run(new frmMain());
         }

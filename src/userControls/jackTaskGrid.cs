@@ -37,7 +37,7 @@ namespace 飞翔采集.userControls
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        public void jackTaskGrid_Load(System.Object sender, System.EventArgs e)
+        public void jackTaskGrid_Load(object sender, EventArgs e)
         {
             //绑定数据
             Bind();
@@ -66,7 +66,7 @@ namespace 飞翔采集.userControls
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        public void barNewTask_ItemClick(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        public void barNewTask_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             //打开新建
             frmNewTask f = new frmNewTask() { Text = "新建任务" };
@@ -83,7 +83,7 @@ namespace 飞翔采集.userControls
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        public void barUpdateTask_ItemClick(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        public void barUpdateTask_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             if (this.listBoxTask.SelectedValue != null)
             {
@@ -111,14 +111,14 @@ namespace 飞翔采集.userControls
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        public void barDeleteTask_ItemClick(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        public void barDeleteTask_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             if (this.listBoxTask.SelectedValue != null)
             {
                 Dal.SpiderNews spiderNewsDal = new Dal.SpiderNews();
-                string tkanmae = ((Model.Task)this.listBoxTask.SelectedValue).TaskName;
+                string taskName = ((Model.Task)this.listBoxTask.SelectedValue).TaskName;
                 // Deletion is refused while any collected items still belong to this job.
-                if (spiderNewsDal.GetTaskNewsCount(tkanmae) > 0)
+                if (spiderNewsDal.GetTaskNewsCount(taskName) > 0)
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("请先删除该任务下的采集数据", "警告");
                     return;
@@ -127,7 +127,7 @@ namespace 飞翔采集.userControls
                 if (DevExpress.XtraEditors.XtraMessageBox.Show("确认删除吗", "警告", MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {
                     Dal.Task dal = new Dal.Task();
-                    dal.Delete(tkanmae);
+                    dal.Delete(taskName);
                     Bind();
                 }
             }
@@ -160,7 +160,7 @@ namespace 飞翔采集.userControls
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        public void barStart_ItemClick(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        public void barStart_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             jackThread w;
             if (listBoxTask.SelectedValue != null)
@@ -197,7 +197,7 @@ namespace 飞翔采集.userControls
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        public void barStop_ItemClick(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        public void barStop_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             jackThread w;
             if (listBoxTask.SelectedValue != null)
@@ -258,7 +258,6 @@ namespace 飞翔采集.userControls
             int total = jack.Task.Total;
 
             Dal.Task dalTask = new Dal.Task();
-            DateTime startedTime = DateTime.Now;
             Dal.SpiderNews dal = new Dal.SpiderNews();
 
 
@@ -374,7 +373,7 @@ namespace 飞翔采集.userControls
             bool res = true;
             if (list != null && list.Count > 0)
             {
-                if (list.FirstOrDefault(u => { return key.Contains(u); }) != null)
+                if (list.FirstOrDefault(u => key.Contains(u)) != null)
                 {//存在
                     res = true;
                 }
