@@ -31,7 +31,7 @@ namespace 飞翔采集
             this.xtraTabPage1 = new DevExpress.XtraTab.XtraTabPage();
             this.labelControl23 = new DevExpress.XtraEditors.LabelControl();
             this.txtTask_LoginUrl = new DevExpress.XtraEditors.TextEdit();
-            this.chkUserPostData = new DevExpress.XtraEditors.CheckEdit();
+            this.chkUsePostData = new DevExpress.XtraEditors.CheckEdit();
             this.labelControl11 = new DevExpress.XtraEditors.LabelControl();
             this.txtPostData = new DevExpress.XtraEditors.TextEdit();
             this.checkEdit1 = new DevExpress.XtraEditors.CheckEdit();
@@ -47,7 +47,7 @@ namespace 飞翔采集
             this.spinTaskEnd = new DevExpress.XtraEditors.SpinEdit();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.spinTaskStart = new DevExpress.XtraEditors.SpinEdit();
-            this.btnTesk = new DevExpress.XtraEditors.SimpleButton();
+            this.btnTest = new DevExpress.XtraEditors.SimpleButton();
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this.txtTaskUrl = new DevExpress.XtraEditors.TextEdit();
             this.txt自定义列表 = new DevExpress.XtraEditors.MemoEdit();
@@ -89,7 +89,7 @@ namespace 飞翔采集
             this.checkEdit2 = new DevExpress.XtraEditors.CheckEdit();
             this.labelControl16 = new DevExpress.XtraEditors.LabelControl();
             this.txtftpPass = new DevExpress.XtraEditors.TextEdit();
-            this.chkIsUserFtp = new DevExpress.XtraEditors.CheckEdit();
+            this.chkIsUseFtp = new DevExpress.XtraEditors.CheckEdit();
             this.txtftpRemoteDir = new DevExpress.XtraEditors.TextEdit();
             this.labelControl22 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl19 = new DevExpress.XtraEditors.LabelControl();
@@ -105,7 +105,7 @@ namespace 飞翔采集
             this.jackNewsClass1 = new 飞翔采集.userControls.jackNewsClass();
             this.xtraTabPage1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtTask_LoginUrl.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.chkUserPostData.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkUsePostData.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPostData.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkEdit1.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.comboxTaskEncoding.Properties)).BeginInit();
@@ -137,7 +137,7 @@ namespace 飞翔采集
             this.xtraTabPage4.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.checkEdit2.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtftpPass.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.chkIsUserFtp.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkIsUseFtp.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtftpRemoteDir.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtftpUser.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtftpServer.Properties)).BeginInit();
@@ -150,7 +150,7 @@ namespace 飞翔采集
             // 
             this.xtraTabPage1.Controls.Add(this.labelControl23);
             this.xtraTabPage1.Controls.Add(this.txtTask_LoginUrl);
-            this.xtraTabPage1.Controls.Add(this.chkUserPostData);
+            this.xtraTabPage1.Controls.Add(this.chkUsePostData);
             this.xtraTabPage1.Controls.Add(this.labelControl11);
             this.xtraTabPage1.Controls.Add(this.txtPostData);
             this.xtraTabPage1.Controls.Add(this.checkEdit1);
@@ -166,7 +166,7 @@ namespace 飞翔采集
             this.xtraTabPage1.Controls.Add(this.spinTaskEnd);
             this.xtraTabPage1.Controls.Add(this.labelControl1);
             this.xtraTabPage1.Controls.Add(this.spinTaskStart);
-            this.xtraTabPage1.Controls.Add(this.btnTesk);
+            this.xtraTabPage1.Controls.Add(this.btnTest);
             this.xtraTabPage1.Controls.Add(this.labelControl3);
             this.xtraTabPage1.Controls.Add(this.txtTaskUrl);
             this.xtraTabPage1.Controls.Add(this.txt自定义列表);
@@ -189,13 +189,13 @@ namespace 飞翔采集
             this.txtTask_LoginUrl.Size = new System.Drawing.Size(228, 21);
             this.txtTask_LoginUrl.TabIndex = 23;
             // 
-            // chkUserPostData
+            // chkUsePostData
             // 
-            this.chkUserPostData.Location = new System.Drawing.Point(524, 249);
-            this.chkUserPostData.Name = "chkUserPostData";
-            this.chkUserPostData.Properties.Caption = "采集时登录";
-            this.chkUserPostData.Size = new System.Drawing.Size(90, 19);
-            this.chkUserPostData.TabIndex = 22;
+            this.chkUsePostData.Location = new System.Drawing.Point(524, 249);
+            this.chkUsePostData.Name = "chkUsePostData";
+            this.chkUsePostData.Properties.Caption = "采集时登录";
+            this.chkUsePostData.Size = new System.Drawing.Size(90, 19);
+            this.chkUsePostData.TabIndex = 22;
             // 
             // labelControl11
             // 
@@ -340,14 +340,14 @@ namespace 飞翔采集
             this.spinTaskStart.Size = new System.Drawing.Size(58, 21);
             this.spinTaskStart.TabIndex = 7;
             // 
-            // btnTesk
+            // btnTest
             // 
-            this.btnTesk.Location = new System.Drawing.Point(530, 104);
-            this.btnTesk.Name = "btnTesk";
-            this.btnTesk.Size = new System.Drawing.Size(70, 25);
-            this.btnTesk.TabIndex = 6;
-            this.btnTesk.Text = "采集测试";
-            this.btnTesk.Click += new System.EventHandler(this.btnTesk_Click);
+            this.btnTest.Location = new System.Drawing.Point(530, 104);
+            this.btnTest.Name = "btnTest";
+            this.btnTest.Size = new System.Drawing.Size(70, 25);
+            this.btnTest.TabIndex = 6;
+            this.btnTest.Text = "采集测试";
+            this.btnTest.Click += new System.EventHandler(this.btnTest_Click);
             // 
             // labelControl3
             // 
@@ -672,7 +672,7 @@ namespace 飞翔采集
             this.xtraTabPage4.Controls.Add(this.checkEdit2);
             this.xtraTabPage4.Controls.Add(this.labelControl16);
             this.xtraTabPage4.Controls.Add(this.txtftpPass);
-            this.xtraTabPage4.Controls.Add(this.chkIsUserFtp);
+            this.xtraTabPage4.Controls.Add(this.chkIsUseFtp);
             this.xtraTabPage4.Controls.Add(this.txtftpRemoteDir);
             this.xtraTabPage4.Controls.Add(this.labelControl22);
             this.xtraTabPage4.Controls.Add(this.labelControl19);
@@ -720,13 +720,13 @@ namespace 飞翔采集
             this.txtftpPass.Size = new System.Drawing.Size(128, 21);
             this.txtftpPass.TabIndex = 29;
             // 
-            // chkIsUserFtp
+            // chkIsUseFtp
             // 
-            this.chkIsUserFtp.Location = new System.Drawing.Point(472, 92);
-            this.chkIsUserFtp.Name = "chkIsUserFtp";
-            this.chkIsUserFtp.Properties.Caption = "使用ftp上传图片";
-            this.chkIsUserFtp.Size = new System.Drawing.Size(119, 19);
-            this.chkIsUserFtp.TabIndex = 28;
+            this.chkIsUseFtp.Location = new System.Drawing.Point(472, 92);
+            this.chkIsUseFtp.Name = "chkIsUseFtp";
+            this.chkIsUseFtp.Properties.Caption = "使用ftp上传图片";
+            this.chkIsUseFtp.Size = new System.Drawing.Size(119, 19);
+            this.chkIsUseFtp.TabIndex = 28;
             // 
             // txtftpRemoteDir
             // 
@@ -849,7 +849,7 @@ namespace 飞翔采集
             this.xtraTabPage1.ResumeLayout(false);
             this.xtraTabPage1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtTask_LoginUrl.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.chkUserPostData.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkUsePostData.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPostData.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkEdit1.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.comboxTaskEncoding.Properties)).EndInit();
@@ -886,7 +886,7 @@ namespace 飞翔采集
             this.xtraTabPage4.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.checkEdit2.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtftpPass.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.chkIsUserFtp.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkIsUseFtp.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtftpRemoteDir.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtftpUser.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtftpServer.Properties)).EndInit();
@@ -907,7 +907,7 @@ namespace 飞翔采集
         public DevExpress.XtraEditors.LabelControl labelControl4;
         public DevExpress.XtraEditors.SpinEdit spinTaskEnd;
         public DevExpress.XtraEditors.SpinEdit spinTaskStart;
-        public DevExpress.XtraEditors.SimpleButton btnTesk;
+        public DevExpress.XtraEditors.SimpleButton btnTest;
         public DevExpress.XtraEditors.TextEdit txtTaskUrl;
         public DevExpress.XtraEditors.LabelControl labelControl3;
         public DevExpress.XtraEditors.LabelControl labelControl2;
@@ -931,7 +931,7 @@ namespace 飞翔采集
         private DevExpress.XtraEditors.CheckEdit checkEdit1;
         private DevExpress.XtraEditors.CheckEdit chkSameData;
         public DevExpress.XtraEditors.LabelControl labelControl10;
-        private DevExpress.XtraEditors.CheckEdit chkUserPostData;
+        private DevExpress.XtraEditors.CheckEdit chkUsePostData;
         public DevExpress.XtraEditors.LabelControl labelControl11;
         public DevExpress.XtraEditors.TextEdit txtPostData;
         public DevExpress.XtraEditors.TextEdit txtTask_LoginUrl;
@@ -948,7 +948,7 @@ namespace 飞翔采集
         public DevExpress.XtraEditors.TextEdit txtLoginUrl;
         public DevExpress.XtraEditors.LabelControl labelControl15;
         private DevExpress.XtraEditors.TextEdit txtftpPass;
-        private DevExpress.XtraEditors.CheckEdit chkIsUserFtp;
+        private DevExpress.XtraEditors.CheckEdit chkIsUseFtp;
         public DevExpress.XtraEditors.TextEdit txtftpRemoteDir;
         public DevExpress.XtraEditors.LabelControl labelControl22;
         public DevExpress.XtraEditors.LabelControl labelControl19;

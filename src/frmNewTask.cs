@@ -96,7 +96,7 @@ namespace 飞翔采集
             taskModel.AuthorCutList = this.jackCutGridAuthor.GetList();
 
             taskModel.Task_LoginPostData = this.txtPostData.Text;
-            taskModel.Task_IsLogin = this.chkUserPostData.Checked;
+            taskModel.Task_IsLogin = this.chkUsePostData.Checked;
             taskModel.Task_LoginUrl = this.txtTask_LoginUrl.Text;
 
             taskModel.SubjectContain = GetList(this.memoSubjectContain.Text);
@@ -111,7 +111,7 @@ namespace 飞翔采集
             jackPublishInfo.ftpRemoteDir = this.txtftpRemoteDir.Text;
             jackPublishInfo.ftpServer = this.txtftpServer.Text;
             jackPublishInfo.ftpUser = this.txtftpUser.Text;
-            jackPublishInfo.isUseFtp = this.chkIsUserFtp.Checked;
+            jackPublishInfo.isUseFtp = this.chkIsUseFtp.Checked;
             jackPublishInfo.LoginUrl = this.txtLoginUrl.Text;
 
             taskModel.WaitSecond = (int)this.spinWaitSecond.Value;
@@ -166,7 +166,7 @@ namespace 飞翔采集
             this.chkSameData.Checked = model.downLoadSameData;
             this.jackReplaceGrid1.Bind(model.ContentReplacedList);
 
-            this.chkUserPostData.Checked = model.Task_IsLogin;
+            this.chkUsePostData.Checked = model.Task_IsLogin;
             this.txtPostData.Text = model.Task_LoginPostData;
             this.txtTask_LoginUrl.Text = model.Task_LoginUrl;
 
@@ -190,7 +190,7 @@ namespace 飞翔采集
                 this.txtftpServer.Text = jackPublishInfo.ftpServer;
                 this.txtftpUser.Text = jackPublishInfo.ftpUser;
                 this.txtLoginUrl.Text = jackPublishInfo.LoginUrl;
-                this.chkIsUserFtp.Checked = jackPublishInfo.isUseFtp;
+                this.chkIsUseFtp.Checked = jackPublishInfo.isUseFtp;
             }
             
             jackNewsClass1.TaskName=model.TaskName;
@@ -244,7 +244,7 @@ namespace 飞翔采集
         /// other result moves to the next number. The URL and range come from the controls, while
         /// the rules come from the GetCurrentTask snapshot.
         /// </summary>
-        private void btnTesk_Click(object sender, EventArgs e)
+        private void btnTest_Click(object sender, EventArgs e)
         {
             jackSpider spider = new jackSpider();
             spider.Task = GetCurrentTask();

@@ -14,7 +14,7 @@ namespace 飞翔采集
         private System.ComponentModel.IContainer components;
 
         private DevExpress.XtraEditors.MemoEdit txtOriginal;
-        private DevExpress.XtraEditors.SimpleButton btnSave;
+        private DevExpress.XtraEditors.SimpleButton btnTest;
         private DevExpress.XtraEditors.MemoEdit txtDest;
 
         public frmOriginalManage()
@@ -22,7 +22,7 @@ namespace 飞翔采集
             this.InitializeComponent();
         }
 
-        private void btnSave_Click(object sender, System.EventArgs e)
+        private void btnTest_Click(object sender, System.EventArgs e)
         {
             // Each click reruns the filter on the whole upper text and replaces the lower memo's
             // content.
@@ -58,7 +58,7 @@ namespace 飞翔采集
         private void InitializeComponent()
         {
             this.txtOriginal = new DevExpress.XtraEditors.MemoEdit();
-            this.btnSave = new DevExpress.XtraEditors.SimpleButton();
+            this.btnTest = new DevExpress.XtraEditors.SimpleButton();
             this.txtDest = new DevExpress.XtraEditors.MemoEdit();
             ((System.ComponentModel.ISupportInitialize)(this.txtOriginal.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtDest.Properties)).BeginInit();
@@ -71,14 +71,14 @@ namespace 飞翔采集
             this.txtOriginal.Size = new System.Drawing.Size(514, 120);
             this.txtOriginal.TabIndex = 0;
             // 
-            // btnSave
+            // btnTest
             // 
-            this.btnSave.Location = new System.Drawing.Point(465, 278);
-            this.btnSave.Name = "btnSave";
-            this.btnSave.Size = new System.Drawing.Size(75, 23);
-            this.btnSave.TabIndex = 1;
-            this.btnSave.Text = "测试";
-            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+            this.btnTest.Location = new System.Drawing.Point(465, 278);
+            this.btnTest.Name = "btnTest";
+            this.btnTest.Size = new System.Drawing.Size(75, 23);
+            this.btnTest.TabIndex = 1;
+            this.btnTest.Text = "测试";
+            this.btnTest.Click += new System.EventHandler(this.btnTest_Click);
             // 
             // txtDest
             // 
@@ -93,7 +93,7 @@ namespace 飞翔采集
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(552, 325);
             this.Controls.Add(this.txtDest);
-            this.Controls.Add(this.btnSave);
+            this.Controls.Add(this.btnTest);
             this.Controls.Add(this.txtOriginal);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;

@@ -45,7 +45,7 @@ namespace 飞翔采集.Tests
             UI.Find<CheckEdit>(f, "chkSameData").Checked = true;
             UI.Find<SpinEdit>(f, "spinWaitSecond").Value = 0;
             f.txtftpServer.Text = "ftp.example";
-            UI.Find<CheckEdit>(f, "chkIsUserFtp").Checked = true;
+            UI.Find<CheckEdit>(f, "chkIsUseFtp").Checked = true;
             Rows<NewsClassMap>(f, "jackNewsClass1").Add(new NewsClassMap { ClassName = "体育", PublishClassName = "运动" });
             Rows<PublishUser>(f, "jackUser1").Add(new PublishUser { UserName = "发布者", Password = "密码" });
         }
@@ -61,7 +61,7 @@ namespace 飞翔采集.Tests
         {
             return string.Join("|", f.txtTaskName.Text, f.txtTaskName.Properties.ReadOnly, f.txtTaskUrl.Text, f.spinTaskEnd.Value,
                 UI.Find<jackCutGrid>(f, "jackCutGridSubject").GetList()[0].CutStart, UI.Find<MemoEdit>(f, "memoSubjectContain").Text.Replace("\r", "").Replace("\n", ","),
-                UI.Find<CheckEdit>(f, "chkSameData").Checked, f.txtftpServer.Text, UI.Find<CheckEdit>(f, "chkIsUserFtp").Checked,
+                UI.Find<CheckEdit>(f, "chkSameData").Checked, f.txtftpServer.Text, UI.Find<CheckEdit>(f, "chkIsUseFtp").Checked,
                 Rows<NewsClassMap>(f, "jackNewsClass1").Single().PublishClassName, Rows<PublishUser>(f, "jackUser1").Single().UserName);
         }
 
@@ -219,7 +219,7 @@ namespace 飞翔采集.Tests
                         });
                         first.btnNext.PerformClick();
                     });
-                    f.btnTesk.PerformClick();
+                    f.btnTest.PerformClick();
                     f.Close();
                 });
                 main.barNewTask.PerformClick();
@@ -309,7 +309,7 @@ namespace 飞翔采集.Tests
                 UI.WhenShown<frmOriginalManage>(f =>
                 {
                     UI.Find<MemoEdit>(f, "txtOriginal").Text = "非常美丽";
-                    UI.Find<SimpleButton>(f, "btnSave").PerformClick();
+                    UI.Find<SimpleButton>(f, "btnTest").PerformClick();
                     result = UI.Find<MemoEdit>(f, "txtDest").Text;
                     f.Close();
                 });
