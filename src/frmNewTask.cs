@@ -14,7 +14,6 @@ using System.Windows.Forms;
 
 using 飞翔采集.Dal;
 using 飞翔采集.Model;
-using 飞翔采集.userControls;
 using DevExpress.XtraEditors;
 using DevExpress.LookAndFeel;
 

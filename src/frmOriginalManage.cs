@@ -5,8 +5,6 @@
 using 飞翔采集.Dal;
 
 using System;
-using System.Drawing;
-using System.Windows.Forms;
 namespace 飞翔采集
 {
     public class frmOriginalManage : DevExpress.XtraEditors.XtraForm
@@ -22,7 +20,7 @@ namespace 飞翔采集
             this.InitializeComponent();
         }
 
-        private void btnTest_Click(object sender, System.EventArgs e)
+        private void btnTest_Click(object sender, EventArgs e)
         {
             // Each click reruns the filter on the whole upper text and replaces the lower memo's
             // content.
