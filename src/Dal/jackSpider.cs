@@ -194,7 +194,7 @@ namespace 飞翔采集.Dal
             int hCharCount = Html.Split('\n').Length;
             for (int i = 0; i < hCharCount; i++)
             {
-                Html = Html.Trim('\r').Trim('\n').Trim('\r').Trim();
+                Html = Html.Trim();
             }
             return Html;
         }
@@ -412,7 +412,7 @@ namespace 飞翔采集.Dal
 
                     foreach (Match m in reg.Matches(content))
                     {
-                        string filepath = m.Groups["url"].Value.Trim('"');
+                        string filepath = m.Groups["url"].Value;
                         Uri newUri = new Uri(new Uri(model.Url), filepath);
                         webclient.DownloadData(newUri); //使用webclient的DownloadData,来尝试请求图片
                     }
@@ -439,7 +439,7 @@ namespace 飞翔采集.Dal
             Regex reg = new Regex(pattern, RegexOptions.IgnoreCase);
             foreach (Match m in reg.Matches(content))
             {
-                string filepath = m.Groups["url"].Value.Trim('"');
+                string filepath = m.Groups["url"].Value;
                 Uri newUri = new Uri(new Uri(model.Url), filepath);
 
                 if (!RemoteFileExists(newUri.ToString()))
