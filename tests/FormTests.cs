@@ -37,7 +37,7 @@ namespace 飞翔采集.Tests
         {
             f.txtTaskName.Text = name;
             f.txtTaskUrl.Text = server.Root + "p/{*}.html";
-            f.spinTaskEnd.Value = 3;
+            f.spinTaskEnd.Text = "3";
             UI.Find<jackCutGrid>(f, "jackCutGridSubject").Bind(new List<jackCutChar> { new jackCutChar { CutStart = "<h1>", CutEnd = "</h1>" } });
             UI.Find<jackCutGrid>(f, "jackCutGridContent").Bind(new List<jackCutChar> { new jackCutChar { CutStart = "<div id=c>", CutEnd = "</div>" } });
             UI.Find<jackReplaceGrid>(f, "jackReplaceGrid1").Bind(new List<jackReplaceChar> { new jackReplaceChar { jackPreChar = "广告", jackReplacedChar = "" } });
@@ -99,6 +99,7 @@ namespace 飞翔采集.Tests
                 Assert.Equal(new[] { "新闻", "体育" }, task.SubjectContain);
                 Assert.True(task.downLoadSameData && task.JackConfig.isUseFtp);
                 Assert.Equal("gb2312", task.TaskEncoding);
+                Assert.Equal(3, task.TaskEnd);
                 Assert.Contains(main.jackTaskGrid1.listBoxTask.Items.Cast<Model.Task>(), t => t.TaskName == name);
 
                 List<string> texts = new List<string>();

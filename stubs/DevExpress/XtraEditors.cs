@@ -116,6 +116,16 @@ namespace DevExpress.XtraEditors
             get { return Value; }
             set { Value = value == null || value == DBNull.Value ? 0m : Convert.ToDecimal(value); }
         }
+
+        /// <summary>
+        /// Mono leaves ChangingText set when the rewritten text equals the old one (no TextChanged
+        /// follows), so the next typed character would not count as an edit; cleared here as .NET does.
+        /// </summary>
+        protected override void UpdateEditText()
+        {
+            base.UpdateEditText();
+            ChangingText = false;
+        }
     }
 
     public class ListBoxControl : ListBox, ISupportInitialize
